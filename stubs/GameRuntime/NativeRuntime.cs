@@ -33,15 +33,12 @@ namespace GameRuntime
 	public sealed class NativeField
 	{
 		public IntPtr Handle;
-		public string Name;
 		public uint Offset;
 	}
 
 	public sealed class NativeMethod
 	{
 		public IntPtr Handle;
-		public NativeClass Class;
-		public int Token;
 		public string Name;
 		public int ParamCount;
 		public NativeBody Body;
@@ -86,7 +83,7 @@ namespace GameRuntime
 		{
 			int offset = (klass.FieldsSize + size - 1) / size * size;
 			klass.FieldsSize = offset + size;
-			var field = new NativeField { Name = name, Offset = (uint)(HeaderSize + offset) };
+			var field = new NativeField { Offset = (uint)(HeaderSize + offset) };
 			field.Handle = NewHandle(field);
 			klass.Fields.Add(name, field);
 			return field;
@@ -94,7 +91,7 @@ namespace GameRuntime
 
 		public static NativeMethod AddMethod(NativeClass klass, int token, string name, int paramCount, NativeBody body)
 		{
-			var method = new NativeMethod { Class = klass, Token = token, Name = name, ParamCount = paramCount, Body = body };
+			var method = new NativeMethod { Name = name, ParamCount = paramCount, Body = body };
 			method.Handle = NewHandle(method);
 			klass.MethodsByName.Add(name, method);
 			methodsByToken.Add((klass.Handle, token), method);
