@@ -51,7 +51,7 @@ public class AkListenerDistanceProbe : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// The native method takes no arguments, and any native exception is written into intPtr.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// Turns a native exception left in intPtr into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -63,7 +63,7 @@ public class AkListenerDistanceProbe : UnityEngine.MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Same invoke-and-check pattern as OnEnable, using the disable handle.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -75,7 +75,7 @@ public class AkListenerDistanceProbe : UnityEngine.MonoBehaviour
 	public unsafe AkListenerDistanceProbe() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AkListenerDistanceProbe>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
