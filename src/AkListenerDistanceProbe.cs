@@ -21,26 +21,26 @@ public class AkListenerDistanceProbe : UnityEngine.MonoBehaviour
 			// The field's address is the object's base pointer plus the offset that IL2CPP reports
 			// for the distanceProbe field info.
 			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AkListenerDistanceProbe.NativeFieldInfoPtr_distanceProbe));
-			IntPtr intPtr = *(IntPtr*)fieldPtr;
+			IntPtr valuePtr = *(IntPtr*)fieldPtr;
 			AkGameObj result;
 			// A zero native pointer becomes a managed null instead of a wrapper.
-			if (intPtr == IntPtr.Zero)
+			if (valuePtr == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
 				// The pool hands back a managed AkGameObj wrapper for the native pointer.
-				result = Il2CppObjectPool.Get<AkGameObj>(intPtr);
+				result = Il2CppObjectPool.Get<AkGameObj>(valuePtr);
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector tracks the new
 			// reference, not a raw memory write.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(AkListenerDistanceProbe.NativeFieldInfoPtr_distanceProbe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(AkListenerDistanceProbe.NativeFieldInfoPtr_distanceProbe)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -49,11 +49,11 @@ public class AkListenerDistanceProbe : UnityEngine.MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		// The native method takes no arguments, and any native exception is written into intPtr.
-		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		// Turns a native exception left in intPtr into a managed throw.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		// The native method takes no arguments, and any native exception is written into exc.
+		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		// Turns a native exception left in exc into a managed throw.
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -61,10 +61,10 @@ public class AkListenerDistanceProbe : UnityEngine.MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc = default(IntPtr);
 		// Same invoke-and-check pattern as OnEnable, using the disable handle.
-		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -74,9 +74,9 @@ public class AkListenerDistanceProbe : UnityEngine.MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe AkListenerDistanceProbe() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AkListenerDistanceProbe>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(AkListenerDistanceProbe.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -63,13 +63,13 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
             // il2cpp_object_get_virtual_method picks the implementation from the object's runtime
             // class, so a native subclass override of the getter is the one that runs; the getter
             // takes no arguments, so the argument array is null.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseType_Protected_Virtual_get_BaseType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseType_Protected_Virtual_get_BaseType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             // exc stays zero unless the native call threw, and only then is it raised here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer from the native getter becomes null; any other pointer is wrapped as
             // the managed BaseType type.
-            return (intPtr == 0) ? null : Il2CppObjectPool.Get<AK.Wwise.BaseType>(intPtr);
+            return (result == 0) ? null : Il2CppObjectPool.Get<AK.Wwise.BaseType>(result);
         }
     }
 
@@ -104,14 +104,14 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Native invoke takes arguments as an array of pointers, one slot per parameter; the game
         // object goes in as its native object pointer.
-        IntPtr* ptr = stackalloc IntPtr[1]
+        IntPtr* args = stackalloc IntPtr[1]
         {
 			IL2CPP.Il2CppObjectBaseToPtr(in_gameObject)
         };
         IntPtr exc = default;
         // The handler runs on the runtime class of this object, and the game object is passed
         // through the one-slot array.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HandleEvent_Public_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HandleEvent_Public_Virtual_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -146,15 +146,15 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
         get
         {
             // Reads the pointer-sized slot found at the object's address plus the field offset.
-            IntPtr num = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-            return (num == 0) ? null : Il2CppObjectPool.Get<AK.Wwise.Trigger>(num);
+            IntPtr valuePtr = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+            return (valuePtr == 0) ? null : Il2CppObjectPool.Get<AK.Wwise.Trigger>(valuePtr);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the native collector sees the new reference;
             // a zero-offset or plain pointer store would skip that bookkeeping.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
