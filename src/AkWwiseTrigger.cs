@@ -63,7 +63,7 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
             // il2cpp_object_get_virtual_method picks the implementation from the object's runtime
             // class, so a native subclass override of the getter is the one that runs; the getter
             // takes no arguments, so the argument array is null.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseType_Protected_Virtual_get_BaseType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseType_Protected_Virtual_get_BaseType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // exc stays zero unless the native call threw, and only then is it raised here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,7 +81,7 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
         IntPtr exc = default;
         // Same virtual dispatch as WwiseType; the value returned by a void native method is not
         // used.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -93,7 +93,7 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
         IntPtr exc = default;
         // Start repeats Awake's dispatch with its own handle, so both calls behave alike apart
         // from which native method runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -126,7 +126,7 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AkWwiseTrigger>.NativeClassPtr))
     {
         IntPtr exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -146,7 +146,7 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
         get
         {
             // Reads the pointer-sized slot found at the object's address plus the field offset.
-            IntPtr valuePtr = *(IntPtr*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
+            IntPtr valuePtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
             return (valuePtr == 0) ? null : Il2CppObjectPool.Get<AK.Wwise.Trigger>(valuePtr);
         }
         set
@@ -154,7 +154,7 @@ public class AkWwiseTrigger : AkDragDropTriggerHandler
             IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the native collector sees the new reference;
             // a zero-offset or plain pointer store would skip that bookkeeping.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
