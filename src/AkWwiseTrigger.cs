@@ -13,8 +13,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.InteropServices;
-using Arrays = Il2CppInterop.Runtime.InteropTypes.Arrays;
-using DllImportAttribute = global::System.Runtime.InteropServices.DllImportAttribute;
 
 public class AkWwiseTrigger : AkDragDropTriggerHandler
 {

@@ -16,8 +16,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Arrays = Il2CppInterop.Runtime.InteropTypes.Arrays;
-using DllImportAttribute = global::System.Runtime.InteropServices.DllImportAttribute;
 
 public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Object
 {
